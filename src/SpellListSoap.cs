@@ -1,5 +1,10 @@
 namespace SpellInfo.GetSpellListServiceReference {
     
+    public partial class SpellData {
+        
+        public string[] Spells { get; set; }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="https://spellservice.example/", ConfigurationName="GetSpellListServiceReference.SpellListSoap")]
     public interface SpellListSoap {
